@@ -6,8 +6,8 @@ namespace przyklad
     {
         public static void Main()
         {
-            string[] sticks = new string[] {"Szafa","Krzesło", "Stół", "Fotel",};
-            foreach (string s in sticks)
+            string[] meble = new string[] {"Szafa","Krzesło", "Stół", "Fotel",};
+            foreach (string s in meble)
                 Console.WriteLine(s);
             
         }
